@@ -14,6 +14,16 @@ namespace Syvidor.Daltavia.Stubble.Video
         private VideoEncoderSettings _settings;
         #endregion
 
+        #region Constructors
+
+        public unsafe VideoEncoder(VideoEncoderSettings settings)
+        {
+            _settings = settings;
+            _encoder = NativeMethods.VideoEncoder_Create(&settings);
+        }
+
+        #endregion
+
         #region Properties
 
         public short[] SampleData
@@ -70,6 +80,26 @@ namespace Syvidor.Daltavia.Stubble.Video
             {
                 // The finalizer path releases through FinalizeEncoder instead of DestroyEncoder.
                 FinalizeEncoder();
+            }
+        }
+
+        /// <summary>
+        /// As a C++/CLI destructor does, the disposing path runs the finalizing one.
+        /// </summary>
+        private void DestroyEncoder()
+        {
+            FinalizeEncoder();
+        }
+
+        /// <summary>
+        /// Releases the native encoder once; the pointer is cleared so a second call does nothing.
+        /// </summary>
+        private unsafe void FinalizeEncoder()
+        {
+            if (_encoder != null)
+            {
+                NativeMethods.VideoEncoder_Destroy(_encoder);
+                _encoder = null;
             }
         }
 
