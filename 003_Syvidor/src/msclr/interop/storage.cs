@@ -21,6 +21,13 @@ internal class MarshaledAnsiString : context_node_base, IDisposable
 {
     private unsafe sbyte* _ptr;
 
+    public unsafe MarshaledAnsiString(sbyte** _to_object, string _from_object)
+    {
+        // A null string gives a null pointer, as in MarshaledUnicodeString.
+        _ptr = (sbyte*)Marshal.StringToHGlobalAnsi(_from_object);
+        *_to_object = _ptr;
+    }
+
     private unsafe void Release()
     {
         Module1.aqt(_ptr);
@@ -89,6 +96,16 @@ internal class marshal_context : IDisposable
 
     public marshal_context()
     {
+    }
+
+    /// <summary>
+    /// Turns a string into a const char* that lives until this context is disposed.
+    /// </summary>
+    public unsafe sbyte* marshal_as(string _from_object)
+    {
+        sbyte* result;
+        _clean_up_list.AddLast(new MarshaledAnsiString(&result, _from_object));
+        return result;
     }
 
     private void DisposeEntries()

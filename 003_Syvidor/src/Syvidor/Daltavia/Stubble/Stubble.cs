@@ -35,6 +35,11 @@ public struct ImVec4
         this.z = z;
         this.w = w;
     }
+
+    public unsafe ImVec4(ImVec4* native)
+    {
+        this = *native;
+    }
 }
 
 
