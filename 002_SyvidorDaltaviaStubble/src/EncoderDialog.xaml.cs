@@ -47,7 +47,7 @@ namespace Syvidor.Daltavia.Stubble
 			{
 				// Any failure to start the linked program is shown to the user instead of escaping
 				// the event handler.
-				Process.Start(new ProcessStartInfo(e.Uri.AbsoluteUri));
+				Process.Start(new ProcessStartInfo(e.Uri.AbsoluteUri) { UseShellExecute = true });
 				e.Handled = true;
 			}
 			catch (Exception ex)
