@@ -5,5 +5,5 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 out=$1
 mkdir -p "$out"
-g++ -std=c++17 -shared -fPIC -O1 -I/usr/include/imgui -o "$out/libSyvidorNative.so" "$here/SyvidorNative.cpp" /usr/lib/x86_64-linux-gnu/libimgui.a -lstb
+g++ -std=c++17 -shared -fPIC -O1 -I/usr/include/imgui -o "$out/libSyvidorNative.so" "$here/SyvidorNative.cpp" -l:libimgui.a -lstb
 gcc -shared -fPIC -O1 -o "$out/libSyvidorVideoEncoder.so" "$here/SyvidorVideoEncoder.c"
