@@ -22,7 +22,7 @@ public class EncoderDialogViewModelTests
     }
 
     [Fact]
-    public void SelectingByValuePicksTheListEntryAndTheEarlierOfTwo()
+    public void SelectingByValuePicksTheListEntryAndEachValueHasOneEntry()
     {
         var model = new EncoderDialogViewModel(1280, 720);
         var changed = new List<string>();
@@ -31,9 +31,10 @@ public class EncoderDialogViewModelTests
         model.SelectedProfile = H264Profile.Cbp;
         Assert.Same(model.ProfileChoices[11], model.SelectedProfileItem);
         model.SelectedLevel = H264Level.Lvl11;
-        Assert.Equal("Level 1b", model.SelectedLevelItem.description);
+        Assert.Equal("Level 1.1", model.SelectedLevelItem.description);
         Assert.Equal(new[] { nameof(model.SelectedProfileItem), nameof(model.SelectedLevelItem) }, changed);
         Assert.Equal(model.ProfileChoices.Count, model.ProfileChoices.Select(p => p.value).Distinct().Count());
+        Assert.Equal(model.LevelChoices.Count, model.LevelChoices.Select(l => l.value).Distinct().Count());
     }
 }
 

@@ -24,11 +24,13 @@ namespace Syvidor.Daltavia.Stubble.Video
     }
 
     /// <summary>
-    /// H.264 levels by their level_idc. Level 1b has no idc of its own and is sent as 11.
+    /// H.264 levels by their level_idc. Level 1b takes 9, its level_idc in the High profiles, so
+    /// that it stays apart from level 1.1.
     /// </summary>
     public enum H264Level
     {
         Lvl1 = 10,
+        Lvl1b = 9,
         Lvl11 = 11,
         Lvl12 = 12,
         Lvl13 = 13,

@@ -104,7 +104,7 @@ namespace Syvidor.Daltavia.Stubble
 			LevelChoices = new ObservableCollection<ComboBoxItem<H264Level>>()
 			{
 				ComboBoxItem.Create(H264Level.Lvl1, "Level 1"),
-				ComboBoxItem.Create(H264Level.Lvl11, "Level 1b"),
+				ComboBoxItem.Create(H264Level.Lvl1b, "Level 1b"),
 				ComboBoxItem.Create(H264Level.Lvl11, "Level 1.1"),
 				ComboBoxItem.Create(H264Level.Lvl12, "Level 1.2"),
 				ComboBoxItem.Create(H264Level.Lvl13, "Level 1.3"),
