@@ -17,7 +17,7 @@ public partial class GlyphRangeBuilder
     /// Deletes the native builder and ranges, and clears both pointers so a second Dispose
     /// deletes nothing.
     /// </summary>
-    private unsafe void ayp()
+    private unsafe void DeleteBuilder()
     {
         Module1.GlyphRangeBuilder_Delete(_builder, _ranges);
         _builder = null;

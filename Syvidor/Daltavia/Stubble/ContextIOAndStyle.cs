@@ -9,27 +9,27 @@ using System.Runtime.InteropServices;
 /// </summary>
 public class ImGuiContext
 {
-    private int Width33;
-    private int Height34;
-    private Point MouseLocation35;
+    private int _width;
+    private int _height;
+    private Point _mouseLocation;
     /// <summary>
     /// The array setters store the reference without copying, so later changes made by the caller
     /// are visible here. They stay null until assigned.
     /// </summary>
-    private bool[] MouseDown36;
-    private bool IsWindowFocused37;
-    private float[] GamepadButtonData38;
-    private float[] GamepadAxisData39;
+    private bool[] _mouseDown;
+    private bool _isWindowFocused;
+    private float[] _gamepadButtonData;
+    private float[] _gamepadAxisData;
 
     public int Width
     {
         get
         {
-            return this.Width33;
+            return this._width;
         }
         set
         {
-            this.Width33 = value;
+            this._width = value;
         }
     }
 
@@ -37,11 +37,11 @@ public class ImGuiContext
     {
         get
         {
-            return this.Height34;
+            return this._height;
         }
         set
         {
-            this.Height34 = value;
+            this._height = value;
         }
     }
 
@@ -49,11 +49,11 @@ public class ImGuiContext
     {
         get
         {
-            return this.MouseLocation35;
+            return this._mouseLocation;
         }
         set
         {
-            this.MouseLocation35 = value;
+            this._mouseLocation = value;
         }
     }
 
@@ -61,11 +61,11 @@ public class ImGuiContext
     {
         get
         {
-            return this.MouseDown36;
+            return this._mouseDown;
         }
         set
         {
-            this.MouseDown36 = value;
+            this._mouseDown = value;
         }
     }
 
@@ -75,12 +75,12 @@ public class ImGuiContext
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            return this.IsWindowFocused37;
+            return this._isWindowFocused;
         }
         [param: MarshalAs(UnmanagedType.U1)]
         set
         {
-            this.IsWindowFocused37 = value;
+            this._isWindowFocused = value;
         }
     }
 
@@ -88,11 +88,11 @@ public class ImGuiContext
     {
         get
         {
-            return this.GamepadButtonData38;
+            return this._gamepadButtonData;
         }
         set
         {
-            this.GamepadButtonData38 = value;
+            this._gamepadButtonData = value;
         }
     }
 
@@ -100,11 +100,11 @@ public class ImGuiContext
     {
         get
         {
-            return this.GamepadAxisData39;
+            return this._gamepadAxisData;
         }
         set
         {
-            this.GamepadAxisData39 = value;
+            this._gamepadAxisData = value;
         }
     }
 };

@@ -271,9 +271,9 @@ public partial class GlyphRangeBuilder : IDisposable
     {
         // The same cleanup call runs on either disposal path.
         if (disposing)
-            ayp();
+            DeleteBuilder();
         else
-            ayp();
+            DeleteBuilder();
     }
 
     public void Dispose()
