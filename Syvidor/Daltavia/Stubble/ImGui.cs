@@ -613,14 +613,11 @@ namespace Syvidor.Daltavia.Stubble
 
         public static void PlotLines(string label, float[] values)
         {
-            ImVec2 graph_size;
-            string overlay_text = string.Empty;
-            graph_size = default(ImVec2);
             // float.MaxValue for both scale bounds lets the native side fit the vertical scale to
             // the data, and a (0,0) graph_size lets it choose the size. The 4 is the byte stride
             // between samples, one float each; any other stride would make the plot skip or
             // misread samples.
-            PlotLines(label, values, 0, overlay_text, float.MaxValue, float.MaxValue, graph_size, 4);
+            PlotLines(label, values, 0, string.Empty, float.MaxValue, float.MaxValue, default(ImVec2), 4);
         }
 
         /// <summary>
@@ -629,31 +626,22 @@ namespace Syvidor.Daltavia.Stubble
         /// </summary>
         public static void PlotLines(string label, float[] values, int values_offset)
         {
-            ImVec2 graph_size;
-            string overlay_text = string.Empty;
-            graph_size = default(ImVec2);
-            PlotLines(label, values, values_offset, overlay_text, float.MaxValue, float.MaxValue, graph_size, 4);
+            PlotLines(label, values, values_offset, string.Empty, float.MaxValue, float.MaxValue, default(ImVec2), 4);
         }
 
         public static void PlotLines(string label, float[] values, int values_offset, string overlay_text)
         {
-            ImVec2 graph_size;
-            graph_size = default(ImVec2);
-            PlotLines(label, values, values_offset, overlay_text, float.MaxValue, float.MaxValue, graph_size, 4);
+            PlotLines(label, values, values_offset, overlay_text, float.MaxValue, float.MaxValue, default(ImVec2), 4);
         }
 
         public static void PlotLines(string label, float[] values, int values_offset, string overlay_text, float scale_min)
         {
-            ImVec2 graph_size;
-            graph_size = default(ImVec2);
-            PlotLines(label, values, values_offset, overlay_text, scale_min, float.MaxValue, graph_size, 4);
+            PlotLines(label, values, values_offset, overlay_text, scale_min, float.MaxValue, default(ImVec2), 4);
         }
 
         public static void PlotLines(string label, float[] values, int values_offset, string overlay_text, float scale_min, float scale_max)
         {
-            ImVec2 graph_size;
-            graph_size = default(ImVec2);
-            PlotLines(label, values, values_offset, overlay_text, scale_min, scale_max, graph_size, 4);
+            PlotLines(label, values, values_offset, overlay_text, scale_min, scale_max, default(ImVec2), 4);
         }
 
         public static void PlotLines(string label, float[] values, int values_offset, string overlay_text, float scale_min, float scale_max, ImVec2 graph_size)
@@ -694,35 +682,31 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat(string label, ref float v, float v_speed, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return DragFloat(label, ref v, v_speed, v_min, v_max, format, 1f);
+            return DragFloat(label, ref v, v_speed, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat(string label, ref float v, float v_speed, float v_min)
         {
-            string format = "%.3f";
             // v_max goes in as 0f, and the native side only clamps when v_min is below v_max. A
             // negative v_min such as -5 therefore gives the range -5..0, while a v_min of 0 or
             // more leaves the value unbounded.
-            return DragFloat(label, ref v, v_speed, v_min, 0f, format, 1f);
+            return DragFloat(label, ref v, v_speed, v_min, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat(string label, ref float v, float v_speed)
         {
-            string format = "%.3f";
             // Both bounds are 0f, so the value is not clamped.
-            return DragFloat(label, ref v, v_speed, 0f, 0f, format, 1f);
+            return DragFloat(label, ref v, v_speed, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat(string label, ref float v)
         {
-            string format = "%.3f";
             // A speed of 1f changes the value by one unit per pixel of mouse movement. Equal
             // bounds of 0f leave it unclamped.
-            return DragFloat(label, ref v, 1f, 0f, 0f, format, 1f);
+            return DragFloat(label, ref v, 1f, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -734,31 +718,27 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat2(string label, float[] v, float v_speed, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return DragFloat2(label, v, v_speed, v_min, v_max, format, 1f);
+            return DragFloat2(label, v, v_speed, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat2(string label, float[] v, float v_speed, float v_min)
         {
-            string format = "%.3f";
             // Same bound rule as the single-value overload: v_max 0f clamps only when v_min is
             // negative.
-            return DragFloat2(label, v, v_speed, v_min, 0f, format, 1f);
+            return DragFloat2(label, v, v_speed, v_min, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat2(string label, float[] v, float v_speed)
         {
-            string format = "%.3f";
-            return DragFloat2(label, v, v_speed, 0f, 0f, format, 1f);
+            return DragFloat2(label, v, v_speed, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat2(string label, float[] v)
         {
-            string format = "%.3f";
-            return DragFloat2(label, v, 1f, 0f, 0f, format, 1f);
+            return DragFloat2(label, v, 1f, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -770,31 +750,27 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat3(string label, float[] v, float v_speed, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return DragFloat3(label, v, v_speed, v_min, v_max, format, 1f);
+            return DragFloat3(label, v, v_speed, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat3(string label, float[] v, float v_speed, float v_min)
         {
-            string format = "%.3f";
             // Same bound rule as the single-value overload: v_max 0f clamps only when v_min is
             // negative.
-            return DragFloat3(label, v, v_speed, v_min, 0f, format, 1f);
+            return DragFloat3(label, v, v_speed, v_min, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat3(string label, float[] v, float v_speed)
         {
-            string format = "%.3f";
-            return DragFloat3(label, v, v_speed, 0f, 0f, format, 1f);
+            return DragFloat3(label, v, v_speed, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat3(string label, float[] v)
         {
-            string format = "%.3f";
-            return DragFloat3(label, v, 1f, 0f, 0f, format, 1f);
+            return DragFloat3(label, v, 1f, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -806,31 +782,27 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat4(string label, float[] v, float v_speed, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return DragFloat4(label, v, v_speed, v_min, v_max, format, 1f);
+            return DragFloat4(label, v, v_speed, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat4(string label, float[] v, float v_speed, float v_min)
         {
-            string format = "%.3f";
             // Same bound rule as the single-value overload: v_max 0f clamps only when v_min is
             // negative.
-            return DragFloat4(label, v, v_speed, v_min, 0f, format, 1f);
+            return DragFloat4(label, v, v_speed, v_min, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat4(string label, float[] v, float v_speed)
         {
-            string format = "%.3f";
-            return DragFloat4(label, v, v_speed, 0f, 0f, format, 1f);
+            return DragFloat4(label, v, v_speed, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool DragFloat4(string label, float[] v)
         {
-            string format = "%.3f";
-            return DragFloat4(label, v, 1f, 0f, 0f, format, 1f);
+            return DragFloat4(label, v, 1f, 0f, 0f, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -990,8 +962,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool SliderFloat(string label, ref float v, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return SliderFloat(label, ref v, v_min, v_max, format, 1f);
+            return SliderFloat(label, ref v, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1003,8 +974,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool SliderFloat2(string label, float[] v, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return SliderFloat2(label, v, v_min, v_max, format, 1f);
+            return SliderFloat2(label, v, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1016,8 +986,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool SliderFloat3(string label, float[] v, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return SliderFloat3(label, v, v_min, v_max, format, 1f);
+            return SliderFloat3(label, v, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1029,8 +998,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool SliderFloat4(string label, float[] v, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return SliderFloat4(label, v, v_min, v_max, format, 1f);
+            return SliderFloat4(label, v, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1081,8 +1049,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool VSliderFloat(string label, ImVec2 size, ref float v, float v_min, float v_max)
         {
-            string format = "%.3f";
-            return VSliderFloat(label, size, ref v, v_min, v_max, format, 1f);
+            return VSliderFloat(label, size, ref v, v_min, v_max, "%.3f", 1f);
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -1100,40 +1067,32 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool Selectable(string label, [MarshalAsAttribute(UnmanagedType.U1)] bool selected, ImGuiSelectableFlags flags)
         {
-            ImVec2 size;
-            size = default(ImVec2);
             // A (0,0) size lets the row take the available width and the height of its text.
-            return Selectable(label, selected, flags, size);
+            return Selectable(label, selected, flags, default(ImVec2));
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool Selectable(string label, [MarshalAsAttribute(UnmanagedType.U1)] bool selected)
         {
-            ImVec2 size;
-            size = default(ImVec2);
-            return Selectable(label, selected, ImGuiSelectableFlags.None, size);
+            return Selectable(label, selected, ImGuiSelectableFlags.None, default(ImVec2));
         }
 
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static bool Selectable(string label)
         {
-            ImVec2 size;
-            size = default(ImVec2);
-            return Selectable(label, false, ImGuiSelectableFlags.None, size);
+            return Selectable(label, false, ImGuiSelectableFlags.None, default(ImVec2));
         }
 
         public static void Columns()
         {
-            string id = null;
             // One column with a border returns the layout to a single column and closes any
             // columns set started earlier. A null id lets the native side derive one.
-            Columns(1, id, true);
+            Columns(1, null, true);
         }
 
         public static void Columns(int count)
         {
-            string id = null;
-            Columns(count, id, true);
+            Columns(count, null, true);
         }
 
         public static void Columns(int count, string id)

@@ -110,12 +110,11 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqr(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqr(_fonts));
                 // Without this, the wrapper could be collected while the native call is still
                 // using _fonts.
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -126,10 +125,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqq(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqq(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -140,10 +138,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqp(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqp(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -154,10 +151,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqo(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqo(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -168,10 +164,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqn(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqn(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -182,10 +177,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aqm(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aqm(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -196,10 +190,9 @@ public class ImFontAtlas
         {
             unsafe
             {
-                nint temp1 = new IntPtr(Module1.aql(_fonts));
-                nint temp2 = temp1;
+                nint ranges = new IntPtr(Module1.aql(_fonts));
                 GC.KeepAlive(this);
-                return temp2;
+                return ranges;
             }
         }
     }
@@ -207,11 +200,9 @@ public class ImFontAtlas
     public unsafe ImFont AddFontDefault()
     {
         // A null config is passed, so no per-font settings are supplied from the managed side.
-        global::ImFontConfig* config = null;
-        ImFont temp1 = new ImFont(Module1.aqk(_fonts, config));
-        ImFont temp2 = temp1;
+        ImFont font = new ImFont(Module1.aqk(_fonts, null));
         GC.KeepAlive(this);
-        return temp2;
+        return font;
     }
 
     public unsafe void ClearInputData()
@@ -244,10 +235,9 @@ public class ImFontAtlas
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool Build()
     {
-        bool temp1 = Module1.aqd(_fonts);
-        bool temp2 = temp1;
+        bool built = Module1.aqd(_fonts);
         GC.KeepAlive(this);
-        return temp2;
+        return built;
     }
 }
 
