@@ -309,21 +309,21 @@ namespace Syvidor.Daltavia.Stubble
         [DllImport(Module1.NativeLibrary)]
         private static extern void igEndPopup();
         [DllImport(Module1.NativeLibrary)]
-        private static extern void igOpenPopup_Str(sbyte* str_id, int popup_flags);
+        private static extern void igOpenPopup_Str(sbyte* str_id, ImGuiPopupFlags popup_flags);
         [DllImport(Module1.NativeLibrary)]
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        private static extern bool igOpenPopupOnItemClick(sbyte* str_id, int popup_flags);
+        private static extern bool igOpenPopupOnItemClick(sbyte* str_id, ImGuiPopupFlags popup_flags);
         [DllImport(Module1.NativeLibrary)]
         private static extern void igCloseCurrentPopup();
         [DllImport(Module1.NativeLibrary)]
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        private static extern bool igBeginPopupContextItem(sbyte* str_id, int popup_flags);
+        private static extern bool igBeginPopupContextItem(sbyte* str_id, ImGuiPopupFlags popup_flags);
         [DllImport(Module1.NativeLibrary)]
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        private static extern bool igBeginPopupContextWindow(sbyte* str_id, int popup_flags);
+        private static extern bool igBeginPopupContextWindow(sbyte* str_id, ImGuiPopupFlags popup_flags);
         [DllImport(Module1.NativeLibrary)]
         [return: MarshalAsAttribute(UnmanagedType.U1)]
-        private static extern bool igBeginPopupContextVoid(sbyte* str_id, int popup_flags);
+        private static extern bool igBeginPopupContextVoid(sbyte* str_id, ImGuiPopupFlags popup_flags);
         [DllImport(Module1.NativeLibrary)]
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         private static extern bool igBeginMenuBar();

@@ -381,7 +381,7 @@ namespace Syvidor.Daltavia.Stubble
         {
             using (marshal_context context = new marshal_context())
             {
-                igOpenPopup_Str(context.marshal_as(str_id), (int)popup_flags);
+                igOpenPopup_Str(context.marshal_as(str_id), popup_flags);
             }
         }
 
@@ -390,7 +390,7 @@ namespace Syvidor.Daltavia.Stubble
         {
             using (marshal_context context = new marshal_context())
             {
-                return igOpenPopupOnItemClick(context.marshal_as(str_id), (int)popup_flags);
+                return igOpenPopupOnItemClick(context.marshal_as(str_id), popup_flags);
             }
         }
 
@@ -399,7 +399,7 @@ namespace Syvidor.Daltavia.Stubble
         {
             using (marshal_context context = new marshal_context())
             {
-                return igBeginPopupContextItem(context.marshal_as(str_id), (int)popup_flags);
+                return igBeginPopupContextItem(context.marshal_as(str_id), popup_flags);
             }
         }
 
@@ -408,7 +408,7 @@ namespace Syvidor.Daltavia.Stubble
         {
             using (marshal_context context = new marshal_context())
             {
-                return igBeginPopupContextWindow(context.marshal_as(str_id), (int)popup_flags);
+                return igBeginPopupContextWindow(context.marshal_as(str_id), popup_flags);
             }
         }
 
@@ -417,7 +417,7 @@ namespace Syvidor.Daltavia.Stubble
         {
             using (marshal_context context = new marshal_context())
             {
-                return igBeginPopupContextVoid(context.marshal_as(str_id), (int)popup_flags);
+                return igBeginPopupContextVoid(context.marshal_as(str_id), popup_flags);
             }
         }
     }

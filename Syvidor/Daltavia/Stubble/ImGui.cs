@@ -1367,9 +1367,8 @@ namespace Syvidor.Daltavia.Stubble
         public static unsafe bool OpenPopupContextItem()
         {
             // A null id makes the native side use the last item's id, so call this right after
-            // that item. 1 is the right mouse button, the same flag the string overload passes as
-            // ImGuiPopupFlags.MouseButtonRight.
-            bool ret = igOpenPopupOnItemClick(null, 1);
+            // that item.
+            bool ret = igOpenPopupOnItemClick(null, ImGuiPopupFlags.MouseButtonRight);
             return ret;
         }
         /// <summary>
@@ -1389,8 +1388,8 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static unsafe bool BeginPopupContextItem()
         {
-            // A null id ties the popup to the last item, and 1 is the right mouse button.
-            bool ret = igBeginPopupContextItem(null, 1);
+            // A null id ties the popup to the last item.
+            bool ret = igBeginPopupContextItem(null, ImGuiPopupFlags.MouseButtonRight);
             return ret;
         }
 
@@ -1403,8 +1402,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static unsafe bool BeginPopupContextWindow()
         {
-            // A null id is passed, and 1 is the right mouse button, matching the string overload.
-            bool ret = igBeginPopupContextWindow(null, 1);
+            bool ret = igBeginPopupContextWindow(null, ImGuiPopupFlags.MouseButtonRight);
             return ret;
         }
 
@@ -1417,8 +1415,7 @@ namespace Syvidor.Daltavia.Stubble
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public static unsafe bool BeginPopupContextVoid()
         {
-            // A null id is passed, and 1 is the right mouse button, matching the string overload.
-            bool ret = igBeginPopupContextVoid(null, 1);
+            bool ret = igBeginPopupContextVoid(null, ImGuiPopupFlags.MouseButtonRight);
             return ret;
         }
         /// <summary>
