@@ -58,8 +58,7 @@ internal class MarshaledUnicodeString : context_node_base, IDisposable
     {
         // A null string gives IntPtr.Zero, which passes a null pointer to the caller and makes
         // FreeBuffer skip the free.
-        nint buffer = Marshal.StringToHGlobalUni(_from_object);
-        _ip = buffer;
+        _ip = Marshal.StringToHGlobalUni(_from_object);
         *_to_object = (char*)_ip;
     }
 
